@@ -173,7 +173,7 @@ namespace BrimeRo.CommonObjects
                 string ComputerName = Dns.GetHostEntry(Environment.MachineName).HostName;
                 string computerId = GetComputerId().ToString();
                 string filePath = Assembly.GetEntryAssembly().Location;
-                string extraInfo = RegisterForm.GetCurrentFileInfo();
+                string extraInfo = GetCurrentFileInfo();
                 if (serviceClient.ActivateDemoApp3(ComputerName, computerId, filePath, extraInfo, out encryptedLicenseKey, out expireTime, out lastError))
                 {
                     GlobalConfig.LicenseKey = encryptedLicenseKey;
@@ -233,7 +233,7 @@ namespace BrimeRo.CommonObjects
 
                 cmd = "OS:" + Utils.GetOsName() + ";" + elaspeTime + ";" + user + ";" + ComputerName + ";" + currentFile + ";" + dllVersion
                     + ";" + date + ";" + FilterControl.FilterControl.licenseKey;
-                cmd = Utils.AESEncryptDecryptStr(cmd, Utils.EncryptType.Encryption);
+                cmd = AESEncryptDecryptStr(cmd, EncryptType.Encryption);
 
             }
             catch
