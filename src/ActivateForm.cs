@@ -94,9 +94,19 @@ namespace BrimeRo.CommonObjects
 
             byte[] ou = new byte[input.Length];
 
-            IntPtr pInput = Marshal.UnsafeAddrOfPinnedArrayElement(input, 0);
-            IntPtr pOutput = Marshal.UnsafeAddrOfPinnedArrayElement(ou, 0);
-            ActivateForm.AESEncryptDecryptBuffer(pInput, pOutput, (uint)input.Length, 0, null, 0, null, 0);
+            GCHandle pinnedInput = GCHandle.Alloc(input, GCHandleType.Pinned);
+            GCHandle pinnedOutput = GCHandle.Alloc(ou, GCHandleType.Pinned);
+            try
+            {
+                IntPtr pInput = Marshal.UnsafeAddrOfPinnedArrayElement(input, 0);
+                IntPtr pOutput = Marshal.UnsafeAddrOfPinnedArrayElement(ou, 0);
+                ActivateForm.AESEncryptDecryptBuffer(pInput, pOutput, (uint)input.Length, 0, null, 0, null, 0);
+            }
+            finally
+            {
+                pinnedInput.Free();
+                pinnedOutput.Free();
+            }
 
             if (encryptType == EncryptType.Encryption )
             {
@@ -116,10 +126,18 @@ namespace BrimeRo.CommonObjects
                 throw new Exception("Failed to encrypt decrypt buffer, the input buffer can't be null");
             }
 
-            IntPtr pInput = Marshal.UnsafeAddrOfPinnedArrayElement(inbuffer, 0);
-            if (!ActivateForm.AESEncryptDecryptBuffer(pInput, pInput, (uint)(inbuffer.Length), offset, key, (uint)(key.Length), IV, (uint)(IV.Length)))
+            GCHandle pinnedBuffer = GCHandle.Alloc(inbuffer, GCHandleType.Pinned);
+            try
             {
-                throw new Exception("Failed to encrypt buffer, return error:" + FilterAPI.GetLastErrorMessage());
+                IntPtr pInput = Marshal.UnsafeAddrOfPinnedArrayElement(inbuffer, 0);
+                if (!ActivateForm.AESEncryptDecryptBuffer(pInput, pInput, (uint)(inbuffer.Length), offset, key, (uint)(key.Length), IV, (uint)(IV.Length)))
+                {
+                    throw new Exception("Failed to encrypt buffer, return error:" + FilterAPI.GetLastErrorMessage());
+                }
+            }
+            finally
+            {
+                pinnedBuffer.Free();
             }
         }
         public static ServiceSoapClient GetServiceClient(ref String lastError)
@@ -254,6 +272,7 @@ namespace BrimeRo.CommonObjects
                     int status = 0;
                     string extraInfo = GetCurrentFileInfo();
                     updatedInfo = serviceClient.GetUpdatedInfo(extraInfo, ref status);
+                    serviceClient.Close();
                 }
             }
             catch
