@@ -92,14 +92,14 @@ namespace BrimeRo.CommonObjects
                 throw new Exception("Failed to encrypt decrypt string, the encryptType " + encryptType.ToString() + " doesn't know.");
             }
 
-            byte[] ou = new byte[input.Length];
+            byte[] output = new byte[input.Length];
 
             GCHandle pinnedInput = GCHandle.Alloc(input, GCHandleType.Pinned);
-            GCHandle pinnedOutput = GCHandle.Alloc(ou, GCHandleType.Pinned);
+            GCHandle pinnedOutput = GCHandle.Alloc(output, GCHandleType.Pinned);
             try
             {
                 IntPtr pInput = Marshal.UnsafeAddrOfPinnedArrayElement(input, 0);
-                IntPtr pOutput = Marshal.UnsafeAddrOfPinnedArrayElement(ou, 0);
+                IntPtr pOutput = Marshal.UnsafeAddrOfPinnedArrayElement(output, 0);
                 ActivateForm.AESEncryptDecryptBuffer(pInput, pOutput, (uint)input.Length, 0, null, 0, null, 0);
             }
             finally
@@ -110,11 +110,11 @@ namespace BrimeRo.CommonObjects
 
             if (encryptType == EncryptType.Encryption )
             {
-                return Convert.ToBase64String(ou);
+                return Convert.ToBase64String(output);
             }
             else
             {
-                return Encoding.UTF8.GetString(ou);
+                return Encoding.UTF8.GetString(output);
             }
         }
 
